@@ -1,0 +1,164 @@
+using Gag.Properties;
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Gag {
+    public partial class MDIParent1 : Form
+    {
+        /// <summary>
+        /// Builds the controls first, then a fresh GUI whose Init resets the predictor and the
+        /// default field strings.
+        /// </summary>
+        public MDIParent1()
+        {
+            this.InitializeComponent();
+            this.gui = new GUI();
+            this.gui.Init();
+            this.pictureBox2.Visible = false;
+        }
+        private GUI gui;
+
+        /// <summary>
+        /// Pushes GUI strings into the controls; text typed into the edit boxes is not copied back
+        /// here.
+        /// </summary>
+        private void UpdateGUI()
+        {
+            this.outputFile.Checked = this.gui.pg.outPreview;
+            this.editTableIn.Text = this.gui.editTableIn;
+            this.editFilePath.Text = this.gui.editFilePath;
+                this.editHRglobalSize.Text = this.gui.editHRglobalSize;
+                this.editLRUSize.Text = this.gui.editLRUSize;
+            this.totalInstructions.Text = this.gui.editTotalInstructions;
+            this.Instructions.Text = this.gui.editInstructions;
+            this.total_jump_not_made.Text = this.gui.editTotalJumpNotMadeInstructions;
+            this.total_jump_made.Text = this.gui.editTotalJumpMadeInstructions;
+            this.JumpMade.Text = this.gui.editJumpMade;
+            this.JumpNotMade.Text = this.gui.editJumpNotMade;
+            this.CorrectPred.Text = this.gui.editCorrectPred;
+            this.IncorrectPred.Text = this.gui.editIncorrectPred;
+            this.IncorrectPredButTarget.Text = this.gui.editIncorrectPredButTarget;
+            this.HR.Text = this.gui.editHRcurrent;
+            this.Hit.Text = this.gui.editHit;
+            this.Miss.Text = this.gui.editMiss;
+            this.PCHR.Text = this.gui.editPCHR;
+            // The progress list may have no items, and indexing Items[0] would then throw.
+            if (this.progressInstructions.Items.Count != 0){
+                this.progressInstructions.Items[0].SubItems[1].Text = this.gui.pg.progressInstructionsPos + "/" + this.gui.pg.progressInstructionsMax;
+            }
+            if (this.gui.editCurrentInstruction == "") {
+                this.textCurrentInstruction.Text = "";
+                this.textCurrentInstruction1.Text = "";
+                this.textCurrentInstruction2.Text = "";
+            } else {
+                this.textCurrentInstruction.Text = this.gui.editCurrentInstruction;
+                this.textCurrentInstruction1.Text = this.gui.editCurrentInstruction;
+                this.textCurrentInstruction2.Text = this.gui.editCurrentInstruction;
+            }
+            this.textPCHIGH.Text = this.gui.editPCHIGH;
+            // Binary rewrites the GUI strings after they were copied above, so the binary text
+            // appears on the next refresh.
+            if (this.binaryCheckBox.Checked) {
+                this.gui.Binary();
+            }
+        }
+
+        private void btnOpenFile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "TXT File|*.txt";
+            openFileDialog.InitialDirectory = Environment.CurrentDirectory;
+            DialogResult dlgResult = openFileDialog.ShowDialog();
+            if (dlgResult == DialogResult.OK)
+            {
+                this.gui.editFilePath = openFileDialog.FileName;
+                this.UpdateGUI();
+            }
+        }
+
+        /// <summary>
+        /// Each check stops at the first failure and shows a message; the simulation starts only
+        /// when all of them pass.
+        /// </summary>
+        private void btnStartSimulation_Click(object sender, EventArgs e)
+        {
+            if (this.editTableIn.Text == "")
+            {
+                MessageBox.Show("Introduceti numarul de intrari in tabela (PHT)");
+            }
+            else
+            {
+                if ((this.radioAssociative.Checked && this.LRUcounter.Text == "") || this.LRUcounter.Text == "0")
+                {
+                    MessageBox.Show("Introduceti numarul de biti folositi pentru contorul (LRU) in tabela (PHT)");
+                }
+                else
+                {
+                    if ((!this.radioAssociative.Checked && this.referenceHistoryGlobal.Text == "") || this.referenceHistoryGlobal.Text == "0")
+                    {
+                        MessageBox.Show("Introduceti numarul de biti folositi pentru registrul de istorie globala (HR) in tabela (PHT)");
+                    }
+                    else
+                    {
+                        if (this.editFilePath.Text == "")
+                        {
+                            MessageBox.Show("Nu ati adaugat fisierul sursa cu date!!!");
+                        }
+                        else
+                        {
+                            string strErrorFiles = "";
+                            this.UpdateGUI();
+                            strErrorFiles = this.gui.ButtonSimulation();
+                            // ButtonSimulation returns "ok" on success, an empty string for a
+                            // trace with no lines, and an error message otherwise. Any failure
+                            // resets both GUI and predictor.
+                            if (strErrorFiles != "ok")
+                            {
+                                if (strErrorFiles != "")
+                                {
+                                    MessageBox.Show(strErrorFiles);
+                                }
+                                this.gui.Init();
+                                return;
+                            }
+                            this.UpdateGUI();
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// When the trace is exhausted, OnButtonNextStep has already written the report. Init then
+        /// clears state for a new run, and the refresh shows the reset values.
+        /// </summary>
+        private void btnNextStep_Click(object sender, EventArgs e)
+        {
+            if (!this.gui.OnButtonNextStep()) {
+                this.gui.Init();
+            }
+            this.UpdateGUI();
+        }
+
+        private void btnAutomaticSimulation_Click(object sender, EventArgs e)
+        {
+            // Refreshes after every step so the counters visibly advance; the loop ends when the
+            // trace runs out.
+            while (this.gui.OnButtonNextStep())
+            {
+                this.UpdateGUI();
+            }
+            this.gui.OnButtonAutomation();
+            this.gui.Init();
+        }
+
+        /// <summary>
+        /// Wired to labelFilePath.Click in InitializeComponent, so removing it means removing that
+        /// subscription too.
+        /// </summary>
+        private void labelFilePath_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}

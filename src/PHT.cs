@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace Gag
+{
+    /// <summary>
+    /// One table entry. nTag -1 marks it empty, and nPred 2–3 predicts taken.
+    /// </summary>
+    class PHT
+    {
+        /// <summary>
+        /// Grid column titles, shared by all entries.
+        /// </summary>
+        public static String[] heder;
+        public long nTag;
+        public long nTarget;
+        public long nLRU;
+        public long nPred;
+    }
+}
