@@ -11,7 +11,7 @@ namespace Gag
 
         private void InitializeComponent() {
             this.components = new global::System.ComponentModel.Container();
-            global::System.Resources.ComponentResourceManager componentResourceManager = new global::System.Resources.ComponentResourceManager(typeof(global::Gag.MDIParent1));
+            global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::Gag.MDIParent1));
             this.outputFile = new global::System.Windows.Forms.CheckBox();
             this.tableIn = new global::System.Windows.Forms.Label();
             this.labelFilePath = new global::System.Windows.Forms.Label();
