@@ -66,14 +66,18 @@ namespace Gag {
             Update();
         }
         /// <summary>
-        /// int.Parse and long.Parse throw on empty or non-numeric strings.
+        /// int.Parse and long.Parse throw on empty or non-numeric strings. The settings are taken
+        /// only while no run is going, so a refresh in the middle of a run keeps its sizes.
         /// </summary>
         public void Update()
         {
-            pg.filePath = editFilePath;
-            pg.nTableIn = long.Parse(editTableIn);
-            pg.nLRUSize = int.Parse(editLRUSize);
-            pg.nHRglobal = int.Parse(editHRglobalSize);
+            if (!pg.bStart)
+            {
+                pg.filePath = editFilePath;
+                pg.nTableIn = long.Parse(editTableIn);
+                pg.nLRUSize = int.Parse(editLRUSize);
+                pg.nHRglobal = int.Parse(editHRglobalSize);
+            }
             editTotalInstructions = pg.totalInstructions.ToString();
             editInstructions = pg.nInstructions.ToString();
             editTotalJumpMadeInstructions = pg.nTotalJumpMadeInstructions.ToString();

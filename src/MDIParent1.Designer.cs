@@ -53,7 +53,7 @@ namespace Gag
             this.textPCHIGH = new global::System.Windows.Forms.Label();
             this.textTableIn = new global::System.Windows.Forms.Label();
             this.radioUnBit = new global::System.Windows.Forms.RadioButton();
-            this.ck2Bit = new global::System.Windows.Forms.Label();
+            this.ck2Bit = new global::System.Windows.Forms.RadioButton();
             this.total_jump_not_made = new global::System.Windows.Forms.Label();
             this.textTotalJumpNotMade = new global::System.Windows.Forms.Label();
             this.total_jump_made = new global::System.Windows.Forms.Label();
@@ -61,7 +61,7 @@ namespace Gag
             this.radioAssociative = new global::System.Windows.Forms.RadioButton();
             this.complet_asociativ = new global::System.Windows.Forms.Label();
             this.direct_mapping = new global::System.Windows.Forms.Label();
-            this.mapat_direct = new global::System.Windows.Forms.Label();
+            this.mapat_direct = new global::System.Windows.Forms.RadioButton();
             this.referenceHistoryGlobal = new global::System.Windows.Forms.Label();
             this.HRsize = new global::System.Windows.Forms.Label();
             this.radioLRUcounter = new global::System.Windows.Forms.RadioButton();
@@ -75,6 +75,8 @@ namespace Gag
             this.editHRglobalSize = new global::System.Windows.Forms.TextBox();
             this.pictureBox2 = new global::System.Windows.Forms.PictureBox();
             this.pictureBox1 = new global::System.Windows.Forms.PictureBox();
+            this.architectureGroup = new global::System.Windows.Forms.GroupBox();
+            this.automatonGroup = new global::System.Windows.Forms.GroupBox();
             ((global::System.ComponentModel.ISupportInitialize)this.PHT).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)this.pictureBox2).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
@@ -98,6 +100,11 @@ namespace Gag
             componentResourceManager.ApplyResources(this.progressInstructions, "progressInstructions");
             this.progressInstructions.Name = "progressInstructions";
             this.progressInstructions.UseCompatibleStateImageBehavior = false;
+            this.progressInstructions.View = global::System.Windows.Forms.View.Details;
+            this.progressInstructions.HeaderStyle = global::System.Windows.Forms.ColumnHeaderStyle.None;
+            this.progressInstructions.Columns.Add("", 250);
+            this.progressInstructions.Columns.Add("", 200);
+            this.progressInstructions.Items.Add(new global::System.Windows.Forms.ListViewItem(new string[] { "Instructiuni procesate", "0/0" }));
             this.PHT.AllowUserToAddRows = false;
             this.PHT.AllowUserToDeleteRows = false;
             this.PHT.AllowUserToResizeRows = false;
@@ -110,6 +117,11 @@ namespace Gag
             this.PHT.Name = "PHT";
             this.PHT.RowHeadersBorderStyle = global::System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             this.PHT.RowHeadersWidthSizeMode = global::System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.PHT.ReadOnly = true;
+            this.PHT.MultiSelect = false;
+            this.PHT.SelectionMode = global::System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.PHT.VirtualMode = true;
+            this.PHT.CellValueNeeded += new global::System.Windows.Forms.DataGridViewCellValueEventHandler(this.PHT_CellValueNeeded);
             this.currentInstruction.AutoSize = true;
             componentResourceManager.ApplyResources(this.currentInstruction, "currentInstruction");
             this.currentInstruction.Name = "currentInstruction";
@@ -269,6 +281,10 @@ namespace Gag
             this.ck2Bit.Cursor = global::System.Windows.Forms.Cursors.Default;
             componentResourceManager.ApplyResources(this.ck2Bit, "ck2Bit");
             this.ck2Bit.Name = "ck2Bit";
+            this.automatonGroup.Controls.Add(this.radioUnBit);
+            this.automatonGroup.Controls.Add(this.ck2Bit);
+            componentResourceManager.ApplyResources(this.automatonGroup, "automatonGroup");
+            this.automatonGroup.Name = "automatonGroup";
             this.total_jump_not_made.AutoSize = true;
             this.total_jump_not_made.Cursor = global::System.Windows.Forms.Cursors.Default;
             componentResourceManager.ApplyResources(this.total_jump_not_made, "total_jump_not_made");
@@ -308,6 +324,11 @@ namespace Gag
             componentResourceManager.ApplyResources(this.mapat_direct, "mapat_direct");
             this.mapat_direct.ForeColor = global::System.Drawing.Color.FromArgb(74, 71, 110);
             this.mapat_direct.Name = "mapat_direct";
+            this.mapat_direct.Checked = true;
+            this.architectureGroup.Controls.Add(this.radioAssociative);
+            this.architectureGroup.Controls.Add(this.mapat_direct);
+            componentResourceManager.ApplyResources(this.architectureGroup, "architectureGroup");
+            this.architectureGroup.Name = "architectureGroup";
             this.referenceHistoryGlobal.AutoSize = true;
             componentResourceManager.ApplyResources(this.referenceHistoryGlobal, "referenceHistoryGlobal");
             this.referenceHistoryGlobal.Name = "referenceHistoryGlobal";
@@ -384,16 +405,14 @@ namespace Gag
             base.Controls.Add(this.radioLRUcounter);
             base.Controls.Add(this.HRsize);
             base.Controls.Add(this.referenceHistoryGlobal);
-            base.Controls.Add(this.mapat_direct);
+            base.Controls.Add(this.architectureGroup);
             base.Controls.Add(this.direct_mapping);
             base.Controls.Add(this.complet_asociativ);
-            base.Controls.Add(this.radioAssociative);
             base.Controls.Add(this.textTotalJumpMade);
             base.Controls.Add(this.total_jump_made);
             base.Controls.Add(this.textTotalJumpNotMade);
             base.Controls.Add(this.total_jump_not_made);
-            base.Controls.Add(this.ck2Bit);
-            base.Controls.Add(this.radioUnBit);
+            base.Controls.Add(this.automatonGroup);
             base.Controls.Add(this.textTableIn);
             base.Controls.Add(this.textPCHIGH);
             base.Controls.Add(this.PCHIGH);
@@ -530,7 +549,7 @@ namespace Gag
 
         private global::System.Windows.Forms.RadioButton radioUnBit;
 
-        private global::System.Windows.Forms.Label ck2Bit;
+        private global::System.Windows.Forms.RadioButton ck2Bit;
 
         private global::System.Windows.Forms.Label total_jump_not_made;
 
@@ -546,7 +565,7 @@ namespace Gag
 
         private global::System.Windows.Forms.Label direct_mapping;
 
-        private global::System.Windows.Forms.Label mapat_direct;
+        private global::System.Windows.Forms.RadioButton mapat_direct;
 
         private global::System.Windows.Forms.Label referenceHistoryGlobal;
 
@@ -573,5 +592,9 @@ namespace Gag
         private global::System.Windows.Forms.PictureBox pictureBox2;
 
         private global::System.Windows.Forms.PictureBox pictureBox1;
+
+        private global::System.Windows.Forms.GroupBox architectureGroup;
+
+        private global::System.Windows.Forms.GroupBox automatonGroup;
     }
 }

@@ -22,11 +22,27 @@ namespace Gag {
         private GUI gui;
 
         /// <summary>
-        /// Pushes GUI strings into the controls; text typed into the edit boxes is not copied back
-        /// here.
+        /// Copies what the user typed into the GUI strings, and the report box into the predictor.
+        /// </summary>
+        private void ReadGUI()
+        {
+            this.gui.editTableIn = this.editTableIn.Text;
+            this.gui.editFilePath = this.editFilePath.Text;
+            this.gui.editHRglobalSize = this.editHRglobalSize.Text;
+            this.gui.editLRUSize = this.editLRUSize.Text;
+            this.gui.pg.outPreview = this.outputFile.Checked;
+        }
+
+        /// <summary>
+        /// Pushes GUI strings into the controls; ReadGUI copies typed text back first.
         /// </summary>
         private void UpdateGUI()
         {
+            // Binary rewrites the GUI strings before they are copied below, so the binary text
+            // appears on this refresh; with no run going the fields stay as Init left them.
+            if (this.binaryCheckBox.Checked && this.gui.pg.bStart) {
+                this.gui.Binary();
+            }
             this.outputFile.Checked = this.gui.pg.outPreview;
             this.editTableIn.Text = this.gui.editTableIn;
             this.editFilePath.Text = this.gui.editFilePath;
@@ -59,11 +75,34 @@ namespace Gag {
                 this.textCurrentInstruction2.Text = this.gui.editCurrentInstruction;
             }
             this.textPCHIGH.Text = this.gui.editPCHIGH;
-            // Binary rewrites the GUI strings after they were copied above, so the binary text
-            // appears on the next refresh.
-            if (this.binaryCheckBox.Checked) {
-                this.gui.Binary();
+            // VirtualMode: only the row count is set here, and PHT_CellValueNeeded reads the
+            // entries that are on screen. Rows.Clear and unselecting only the selected rows keep
+            // a refresh from walking every row (RowCount = 0 and ClearSelection do, under Mono).
+            global::Gag.PHT[] table = this.gui.pg.tablePHT;
+            if (table == null) this.PHT.Rows.Clear(); else this.PHT.RowCount = table.Length;
+            foreach (DataGridViewRow row in this.PHT.SelectedRows) row.Selected = false;
+            if (table != null && this.gui.pg.nCurrentSelected >= 0) {
+                this.PHT.Rows[(int)this.gui.pg.nCurrentSelected].Selected = true;
             }
+            this.PHT.Invalidate();
+        }
+
+        /// <summary>
+        /// Scrolls the grid to the selected entry. Under Mono moving the current cell walks every
+        /// row, so the per-branch refresh of Automatic leaves it out.
+        /// </summary>
+        private void ShowSelectedEntry()
+        {
+            if (this.PHT.SelectedRows.Count == 1) this.PHT.CurrentCell = this.PHT.SelectedRows[0].Cells[0];
+        }
+
+        private void PHT_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            global::Gag.PHT[] table = this.gui.pg.tablePHT;
+            if (table == null || e.RowIndex >= table.Length) return;
+            global::Gag.PHT entry = table[e.RowIndex];
+            long[] values = { e.RowIndex, entry.nTag, entry.nTarget, entry.nPred, entry.nLRU };
+            e.Value = values[e.ColumnIndex];
         }
 
         private void btnOpenFile_Click(object sender, EventArgs e)
@@ -74,6 +113,7 @@ namespace Gag {
             DialogResult dlgResult = openFileDialog.ShowDialog();
             if (dlgResult == DialogResult.OK)
             {
+                this.ReadGUI();
                 this.gui.editFilePath = openFileDialog.FileName;
                 this.UpdateGUI();
             }
@@ -91,13 +131,13 @@ namespace Gag {
             }
             else
             {
-                if ((this.radioAssociative.Checked && this.LRUcounter.Text == "") || this.LRUcounter.Text == "0")
+                if (this.radioAssociative.Checked && (this.editLRUSize.Text == "" || this.editLRUSize.Text == "0"))
                 {
                     MessageBox.Show("Introduceti numarul de biti folositi pentru contorul (LRU) in tabela (PHT)");
                 }
                 else
                 {
-                    if ((!this.radioAssociative.Checked && this.referenceHistoryGlobal.Text == "") || this.referenceHistoryGlobal.Text == "0")
+                    if (!this.radioAssociative.Checked && (this.editHRglobalSize.Text == "" || this.editHRglobalSize.Text == "0"))
                     {
                         MessageBox.Show("Introduceti numarul de biti folositi pentru registrul de istorie globala (HR) in tabela (PHT)");
                     }
@@ -110,6 +150,13 @@ namespace Gag {
                         else
                         {
                             string strErrorFiles = "";
+                            // A start begins a new run: the predictor is reset, then takes what
+                            // the user typed and chose.
+                            this.gui.Init();
+                            this.ReadGUI();
+                            this.gui.pg.radioCompletAsociativ = this.radioAssociative.Checked ? 0 : 1;
+                            this.gui.pg.radioUnBit = this.radioUnBit.Checked ? 0 : 1;
+                            this.gui.Update();
                             this.UpdateGUI();
                             strErrorFiles = this.gui.ButtonSimulation();
                             // ButtonSimulation returns "ok" on success, an empty string for a
@@ -124,7 +171,9 @@ namespace Gag {
                                 this.gui.Init();
                                 return;
                             }
+                            this.gui.Update();
                             this.UpdateGUI();
+                            this.ShowSelectedEntry();
                         }
                     }
                 }
@@ -137,22 +186,27 @@ namespace Gag {
         /// </summary>
         private void btnNextStep_Click(object sender, EventArgs e)
         {
+            this.ReadGUI();
             if (!this.gui.OnButtonNextStep()) {
                 this.gui.Init();
             }
+            this.gui.Update();
             this.UpdateGUI();
+            this.ShowSelectedEntry();
         }
 
         private void btnAutomaticSimulation_Click(object sender, EventArgs e)
         {
             // Refreshes after every step so the counters visibly advance; the loop ends when the
-            // trace runs out.
+            // trace runs out, and OnButtonNextStep has then written the report.
+            this.ReadGUI();
             while (this.gui.OnButtonNextStep())
             {
+                this.gui.Update();
                 this.UpdateGUI();
             }
-            this.gui.OnButtonAutomation();
             this.gui.Init();
+            this.UpdateGUI();
         }
 
         /// <summary>

@@ -329,9 +329,9 @@ namespace Gag {
             {
                 totalInstructions = 0;
                 if (null == (hSourceFile = new StreamReader(strFilePath))) return "";
-                // CRLF is folded to CR before splitting on CR, so CRLF and CR endings both work.
-                // LF-only text stays a single line.
-                data = hSourceFile.ReadToEnd().Replace("\r\n", "\r").Split('\r');
+                // CRLF is folded to CR before splitting on CR and LF, so CRLF, CR and LF endings
+                // all work.
+                data = hSourceFile.ReadToEnd().Replace("\r\n", "\r").Split('\r', '\n');
                 // Compacts non-empty lines to the front in place; slots from totalInstructions
                 // onward are stale and never read.
                 for (int i = 0; i < data.Length; i++)
@@ -437,11 +437,17 @@ namespace Gag {
                 MessageBox.Show("Eroare la crearea fisierului rezultat!");
                 return;
             }
-            // Opens the report with the program associated with .txt files.
+            // Opens the report with the program associated with .txt files. Mono refuses to start a
+            // document that is not executable, so on Linux xdg-open is handed the report.
             if (outPreview)
             {
                 Process process = new Process();
                 process.StartInfo.FileName = strOutputFileName;
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    process.StartInfo.FileName = "xdg-open";
+                    process.StartInfo.Arguments = "\"" + strOutputFileName + "\"";
+                }
                 process.Start();
             }
         }
