@@ -61,7 +61,8 @@ namespace Gag {
             this.Hit.Text = this.gui.editHit;
             this.Miss.Text = this.gui.editMiss;
             this.PCHR.Text = this.gui.editPCHR;
-            // The progress list may have no items, and indexing Items[0] would then throw.
+            // The designer gives the progress list its one item, "pos/max" in its second column;
+            // the guard keeps Items[0] from throwing should the list be emptied.
             if (this.progressInstructions.Items.Count != 0){
                 this.progressInstructions.Items[0].SubItems[1].Text = this.gui.pg.progressInstructionsPos + "/" + this.gui.pg.progressInstructionsMax;
             }

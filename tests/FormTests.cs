@@ -109,6 +109,7 @@ namespace Gag.Tests
             Assert.Equal("225", this.Text("PCHR"));
             Assert.Equal("2", this.Text("textPCHIGH"));
             Assert.Equal("1", this.Text("Miss"));
+            Assert.Equal("2/4", this.Get<ListView>("progressInstructions").Items[0].SubItems[1].Text);
             this.Get<TextBox>("editTableIn").Text = "16";
             this.Click("btnNextStep_Click");
             this.Click("btnNextStep_Click");
