@@ -49,7 +49,7 @@ namespace Gag.Tests
         }
 
         /// <summary>
-        /// Writes the trace with LF endings, fills the boxes and the choices, and clicks Start.
+        /// Writes the trace as given, fills the boxes and the choices, and clicks Start.
         /// </summary>
         private string Start(string trace, string entries, string hr, string lru, bool associative, bool oneBit)
         {
@@ -101,7 +101,7 @@ namespace Gag.Tests
         [Fact]
         public void NextStepShowsTheBranchAndResetsAfterTheLast()
         {
-            string path = this.Start(Trace, "256", "4", "0", false, false);
+            this.Start(Trace, "256", "4", "0", false, false);
             this.Click("btnNextStep_Click");
             Assert.Equal("2", this.Text("Instructions"));
             Assert.Equal("NT 46 200", this.Text("textCurrentInstruction"));
