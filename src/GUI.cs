@@ -121,7 +121,7 @@ namespace Gag {
             }
             // In direct mode at least one PC bit must remain in the index, so 256 entries allow up
             // to 7 history bits.
-            if ((nHRglobal > DataDef.Round(nTable) - 1 || nHRglobal < -1) && pg.radioCompletAsociativ == 1)
+            if ((nHRglobal > DataDef.Round(nTable) - 1 || nHRglobal < 0) && pg.radioCompletAsociativ == 1)
             {
                 if (nHRglobal > DataDef.Round(nTable) - 1) return "HRglobal prea mare!"; else return "HRglobal incorect!";
             }

@@ -108,15 +108,17 @@ namespace Gag {
 
         private void btnOpenFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.Filter = "TXT File|*.txt";
-            openFileDialog.InitialDirectory = Environment.CurrentDirectory;
-            DialogResult dlgResult = openFileDialog.ShowDialog();
-            if (dlgResult == DialogResult.OK)
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                this.ReadGUI();
-                this.gui.editFilePath = openFileDialog.FileName;
-                this.UpdateGUI();
+                openFileDialog.Filter = "TXT File|*.txt";
+                openFileDialog.InitialDirectory = Environment.CurrentDirectory;
+                DialogResult dlgResult = openFileDialog.ShowDialog();
+                if (dlgResult == DialogResult.OK)
+                {
+                    this.ReadGUI();
+                    this.gui.editFilePath = openFileDialog.FileName;
+                    this.UpdateGUI();
+                }
             }
         }
 

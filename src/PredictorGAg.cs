@@ -457,7 +457,14 @@ namespace Gag {
         /// </summary>
         public bool CreateOutputFile(string strOutputFileName)
         {
-            hRezultFile = new StreamWriter(strOutputFileName);
+            try
+            {
+                hRezultFile = new StreamWriter(strOutputFileName);
+            }
+            catch (Exception)
+            {
+                return false;
+            }
             if (null == hRezultFile) return false;
 
             hRezultFile.WriteLine(DataDef.DrawLine(80));
