@@ -66,8 +66,10 @@ namespace Gag {
             Update();
         }
         /// <summary>
-        /// int.Parse and long.Parse throw on empty or non-numeric strings. The settings are taken
-        /// only while no run is going, so a refresh in the middle of a run keeps its sizes.
+        /// int.Parse and long.Parse throw on empty or non-numeric strings; an empty size box, which
+        /// the form allows for the mode that does not use it, counts as 0, as in ButtonSimulation.
+        /// The settings are taken only while no run is going, so a refresh in the middle of a run
+        /// keeps its sizes.
         /// </summary>
         public void Update()
         {
@@ -75,8 +77,8 @@ namespace Gag {
             {
                 pg.filePath = editFilePath;
                 pg.nTableIn = long.Parse(editTableIn);
-                pg.nLRUSize = int.Parse(editLRUSize);
-                pg.nHRglobal = int.Parse(editHRglobalSize);
+                pg.nLRUSize = editLRUSize == "" ? 0 : int.Parse(editLRUSize);
+                pg.nHRglobal = editHRglobalSize == "" ? 0 : int.Parse(editHRglobalSize);
             }
             editTotalInstructions = pg.totalInstructions.ToString();
             editInstructions = pg.nInstructions.ToString();
