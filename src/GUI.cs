@@ -66,8 +66,8 @@ namespace Gag {
             Update();
         }
         /// <summary>
-        /// int.Parse and long.Parse throw on empty or non-numeric strings; an empty size box, which
-        /// the form allows for the mode that does not use it, counts as 0, as in ButtonSimulation.
+        /// A size box that is empty, as the form allows for the mode that does not use it, or that
+        /// holds no number counts as 0, and ButtonSimulation rejects that where the mode needs it.
         /// The settings are taken only while no run is going, so a refresh in the middle of a run
         /// keeps its sizes.
         /// </summary>
@@ -76,9 +76,9 @@ namespace Gag {
             if (!pg.bStart)
             {
                 pg.filePath = editFilePath;
-                pg.nTableIn = long.Parse(editTableIn);
-                pg.nLRUSize = editLRUSize == "" ? 0 : int.Parse(editLRUSize);
-                pg.nHRglobal = editHRglobalSize == "" ? 0 : int.Parse(editHRglobalSize);
+                long.TryParse(editTableIn, out pg.nTableIn);
+                int.TryParse(editLRUSize, out pg.nLRUSize);
+                int.TryParse(editHRglobalSize, out pg.nHRglobal);
             }
             editTotalInstructions = pg.totalInstructions.ToString();
             editInstructions = pg.nInstructions.ToString();
@@ -109,8 +109,9 @@ namespace Gag {
             long nTable = 0;
             int nHRglobal = 0;
             string strResultFile;
-            if ((editTableIn != null) && (editTableIn != "")) nTable = long.Parse(editTableIn);
-            if ((editHRglobalSize != null) && (editHRglobalSize != "")) nHRglobal = int.Parse(editHRglobalSize);
+            // A box that holds no number gives a size the checks below reject.
+            if ((editTableIn != null) && (editTableIn != "")) long.TryParse(editTableIn, out nTable);
+            if ((editHRglobalSize != null) && (editHRglobalSize != "") && !int.TryParse(editHRglobalSize, out nHRglobal)) nHRglobal = -1;
             if ((strResultFile = pg.GetSourceFile(editFilePath)) != "ok")
             {
                 return strResultFile;

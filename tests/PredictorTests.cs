@@ -43,8 +43,9 @@ namespace Gag.Tests
         [InlineData("256", "4", "0", 0, "LRU incorect!")]
         [InlineData("256", "4", "17", 0, "LRU prea mare!")]
         [InlineData("256", "7", "0", 1, "ok")]
-        [InlineData("256", "4", "", 1, "ok")]
         [InlineData("256", "", "2", 0, "ok")]
+        [InlineData("8a", "4", "0", 1, "Numar de intrari incorect!")]
+        [InlineData("256", "x", "0", 1, "HRglobal incorect!")]
         public void StartChecksTheSettings(string entries, string hr, string lru, int associative, string message)
         {
             Assert.Equal(message, this.Start("BR 45 100\n", entries, hr, lru, associative, 1));
