@@ -2,8 +2,7 @@ namespace Gag
 {
     partial class MDIParent1 {
         protected override void Dispose(bool disposing) {
-            bool flag = disposing && this.components != null;
-            if (flag) {
+            if (disposing && this.components != null) {
                 this.components.Dispose();
             }
             base.Dispose(disposing);
@@ -83,7 +82,6 @@ namespace Gag
             base.SuspendLayout();
             this.outputFile.AutoSize = true;
             this.outputFile.Location = new global::System.Drawing.Point(22, 254);
-            this.outputFile.Name = "outputFile";
             this.outputFile.Size = new global::System.Drawing.Size(152, 17);
             componentResourceManager.ApplyResources(this.outputFile, "outputFile");
             this.outputFile.Name = "outputFile";

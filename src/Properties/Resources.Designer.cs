@@ -23,11 +23,9 @@ namespace Gag.Properties
         {
             get
             {
-                bool flag = object.ReferenceEquals(resourceMan, null);
-                if (flag)
+                if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager resourceManager = new ResourceManager("Gag.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = resourceManager;
+                    resourceMan = new ResourceManager("Gag.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
@@ -50,8 +48,7 @@ namespace Gag.Properties
         {
             get
             {
-                object @object = ResourceManager.GetObject("Gag", resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("Gag", resourceCulture);
             }
         }
 
@@ -59,8 +56,7 @@ namespace Gag.Properties
         {
             get
             {
-                object @object = ResourceManager.GetObject("play", resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("play", resourceCulture);
             }
         }
 
@@ -68,8 +64,7 @@ namespace Gag.Properties
         {
             get
             {
-                object @object = ResourceManager.GetObject("play_icon", resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("play_icon", resourceCulture);
             }
         }
 
@@ -77,8 +72,7 @@ namespace Gag.Properties
         {
             get
             {
-                object @object = ResourceManager.GetObject("play_icon1", resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("play_icon1", resourceCulture);
             }
         }
 
@@ -86,8 +80,7 @@ namespace Gag.Properties
         {
             get
             {
-                object @object = ResourceManager.GetObject("play1", resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("play1", resourceCulture);
             }
         }
 
@@ -95,8 +88,7 @@ namespace Gag.Properties
         {
             get
             {
-                object @object = ResourceManager.GetObject("play2", resourceCulture);
-                return (Bitmap)@object;
+                return (Bitmap)ResourceManager.GetObject("play2", resourceCulture);
             }
         }
 
