@@ -30,7 +30,6 @@ namespace Gag
         {
             string strResult = "";
             int i;
-            if (nBits != 0) strResult = "";
             for (i = 0; i < nBits; i++)
             {
                 if ((nDecimal & (long)(Math.Pow(2, i))) != 0) strResult = "1" + strResult;

@@ -86,7 +86,7 @@ namespace Gag {
                         tablePHT[nPCHR].nPred = 0;
                     } else {
                         ok = false;
-                        if (radioUnBit == 0) tablePHT[nPCHR].nPred = tablePHT[nPCHR].nPred = 0; else tablePHT[nPCHR].nPred--;
+                        if (radioUnBit == 0) tablePHT[nPCHR].nPred = 0; else tablePHT[nPCHR].nPred--;
                     }
                     if (ok) {
                         // Shifts a 0 into the history and keeps the low nHRglobal bits; with 4
@@ -300,8 +300,7 @@ namespace Gag {
             hRezultFile = null;
             tablePHT = null;
             bStart = false;
-            string[] heder = new String[] { "Intrarea", "Eticheta", "Tinta saltului", "Starea predictiei", "Contor LRU" };
-            PHT.heder = heder;
+            PHT.heder = new String[] { "Intrarea", "Eticheta", "Tinta saltului", "Starea predictiei", "Contor LRU" };
 
             nInstructions = 0;
             nTotalJumpMadeInstructions = 0;
