@@ -7,7 +7,7 @@ namespace Gag
         /// <summary>
         /// Floor of log2 for values of 1 and above, e.g. 256 → 8 and 300 → 8. Both 0 and 1 give 0.
         /// </summary>
-        public static int Round(long value)
+        public static int Log2(long value)
         {
             int i = 0;
             for (; ; )

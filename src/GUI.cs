@@ -117,16 +117,16 @@ namespace Gag {
                 return strResultFile;
             }
             // The table size must be a power of two from 2 to 65536; 300 fails because
-            // 2^Round(300) is 256.
-            if (nTable > 65536 || nTable < 2 || nTable != Math.Pow(2, DataDef.Round(nTable)))
+            // 2^Log2(300) is 256.
+            if (nTable > 65536 || nTable < 2 || nTable != Math.Pow(2, DataDef.Log2(nTable)))
             {
                 if (nTable > 65536) return "Numar de intrari prea mare max 65536!"; else return "Numar de intrari incorect!";
             }
             // In direct mode at least one PC bit must remain in the index, so 256 entries allow up
             // to 7 history bits.
-            if ((nHRglobal > DataDef.Round(nTable) - 1 || nHRglobal < 0) && pg.radioCompletAsociativ == 1)
+            if ((nHRglobal > DataDef.Log2(nTable) - 1 || nHRglobal < 0) && pg.radioCompletAsociativ == 1)
             {
-                if (nHRglobal > DataDef.Round(nTable) - 1) return "HRglobal prea mare!"; else return "HRglobal incorect!";
+                if (nHRglobal > DataDef.Log2(nTable) - 1) return "HRglobal prea mare!"; else return "HRglobal incorect!";
             }
             if ((pg.nLRUSize > 16 || pg.nLRUSize < 1) && pg.radioCompletAsociativ == 0)
             {
@@ -137,7 +137,7 @@ namespace Gag {
             pg.bFinish = false;
             // PC bits plus history bits equal log2 of the table size, so the index always fits.
             // For example, 256 entries with 4 history bits leave 4 PC bits.
-            pg.nPClowBits = DataDef.Round(nTable) - nHRglobal;
+            pg.nPClowBits = DataDef.Log2(nTable) - nHRglobal;
             // With 3 LRU bits, counters run from 0 to 7.
             pg.nLRUmax = (int)Math.Pow(2, pg.nLRUSize) - 1;
             pg.tablePHT = new PHT[nTable];

@@ -16,7 +16,7 @@ namespace Gag {
             this.gui = new GUI();
             this.gui.Init();
             this.pictureBox2.Visible = false;
-            foreach (string title in global::Gag.PHT.heder) this.PHT.Columns.Add(title, title);
+            foreach (string title in global::Gag.PHT.header) this.PHT.Columns.Add(title, title);
             this.UpdateGUI();
         }
         private GUI gui;

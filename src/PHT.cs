@@ -11,7 +11,7 @@ namespace Gag
         /// <summary>
         /// Grid column titles, shared by all entries.
         /// </summary>
-        public static String[] heder;
+        public static String[] header;
         public long nTag;
         public long nTarget;
         public long nLRU;

@@ -167,65 +167,65 @@ namespace Gag {
         private void CompletAsociativ() {
             nCurrentSelected = nPCHR;
             Boolean ok;
-            long inside;
+            long i;
             long idxHIT = -1;
             long idxMISS = -1;
-            long idxLRU0 = -1;
+            long idxEmpty = -1;
             // Starting one above nLRUmax guarantees that entry 0 is a candidate victim.
-            long maxLRU = nLRUmax + 1;
-            for (inside = 0; inside < nTableIn; inside++) {
-                if (tablePHT[inside].nTag == -1 && idxLRU0 == -1) idxLRU0 = inside;
-                if (tablePHT[inside].nLRU < maxLRU) {
-                    maxLRU = tablePHT[inside].nLRU;
-                    idxMISS = inside;
+            long minLRU = nLRUmax + 1;
+            for (i = 0; i < nTableIn; i++) {
+                if (tablePHT[i].nTag == -1 && idxEmpty == -1) idxEmpty = i;
+                if (tablePHT[i].nLRU < minLRU) {
+                    minLRU = tablePHT[i].nLRU;
+                    idxMISS = i;
                 }
                 // The scan stops at a hit, so the victim indexes may be partial; they are only
                 // used when nothing hit.
-                if (nCurrentPC == tablePHT[inside].nTag) {
-                    idxHIT = inside;
+                if (nCurrentPC == tablePHT[i].nTag) {
+                    idxHIT = i;
                     if (strCurrentInstruction.ToUpper().Contains("NT")) { //// nu se sare
-                        if (tablePHT[inside].nPred < 2) {
+                        if (tablePHT[i].nPred < 2) {
                             ok = true;
-                            tablePHT[inside].nPred = 0;
+                            tablePHT[i].nPred = 0;
                         } else {
                             ok = false;
-                            if (radioUnBit == 0) tablePHT[inside].nPred = 0; else tablePHT[inside].nPred--;
+                            if (radioUnBit == 0) tablePHT[i].nPred = 0; else tablePHT[i].nPred--;
                         }
                         if (ok) {
                             nJumpNotMade++;
-                            if (tablePHT[inside].nTarget == nTargetPC) {
+                            if (tablePHT[i].nTarget == nTargetPC) {
                                 nCorrectPred++;
                             } else {//// gresim si targetul
-                                tablePHT[inside].nTarget = nTargetPC;
+                                tablePHT[i].nTarget = nTargetPC;
                                 nIncorrectPredButTarget++;
                             }
                         } else {
-                            if (tablePHT[inside].nPred > 0) nJumpMade++;
-                            if (tablePHT[inside].nPred < 2) tablePHT[inside].nTarget = nTargetPC;
+                            if (tablePHT[i].nPred > 0) nJumpMade++;
+                            if (tablePHT[i].nPred < 2) tablePHT[i].nTarget = nTargetPC;
                             nIncorrectPred++;
                         }
 
 
                     } else {///// se sare
-                        if (tablePHT[inside].nPred > 1) {
+                        if (tablePHT[i].nPred > 1) {
                             ok = true;
-                            tablePHT[inside].nPred = 3;
+                            tablePHT[i].nPred = 3;
                         } else {
                             ok = false;
-                            if (radioUnBit == 0) tablePHT[inside].nPred = 3; else tablePHT[inside].nPred++;
+                            if (radioUnBit == 0) tablePHT[i].nPred = 3; else tablePHT[i].nPred++;
                         }
                         if (ok) {
                             //// am corect
                             nJumpMade++;
-                            if (tablePHT[inside].nTarget == nTargetPC) { //// target bun
+                            if (tablePHT[i].nTarget == nTargetPC) { //// target bun
                                 nCorrectPred++;
                             } else {//// gresim si targetul
-                                tablePHT[inside].nTarget = nTargetPC;
+                                tablePHT[i].nTarget = nTargetPC;
                                 nIncorrectPredButTarget++;
                             }
                         } else {
-                            if (tablePHT[inside].nPred < 3) nJumpNotMade++;
-                            if (tablePHT[inside].nPred > 1) tablePHT[inside].nTarget = nTargetPC;
+                            if (tablePHT[i].nPred < 3) nJumpNotMade++;
+                            if (tablePHT[i].nPred > 1) tablePHT[i].nTarget = nTargetPC;
                             nIncorrectPred++;
                         }
 
@@ -238,21 +238,21 @@ namespace Gag {
                 nCurrentSelected = idxHIT;
                 // Every counter above 0 drops by one and the used entry gets nLRUmax, so a higher
                 // value means more recently used. With 2 LRU bits, nLRUmax is 3.
-                for (inside = 0; inside < nTableIn; inside++) {
-                    if (tablePHT[inside].nLRU > 0) tablePHT[inside].nLRU--;
+                for (i = 0; i < nTableIn; i++) {
+                    if (tablePHT[i].nLRU > 0) tablePHT[i].nLRU--;
                 }
                 tablePHT[idxHIT].nLRU = nLRUmax;
             } else
-                if (idxLRU0 != -1 && !strCurrentInstruction.ToUpper().Contains("NT")) {
+                if (idxEmpty != -1 && !strCurrentInstruction.ToUpper().Contains("NT")) {
                     nMiss++;
-                    nCurrentSelected = idxLRU0;
-                    tablePHT[idxLRU0].nTag = nCurrentPC;
-                    tablePHT[idxLRU0].nTarget = nTargetPC;
-                    tablePHT[idxLRU0].nPred = 2;
-                    for (inside = 0; inside < nTableIn; inside++) {
-                        if (tablePHT[inside].nLRU > 0) tablePHT[inside].nLRU--;
+                    nCurrentSelected = idxEmpty;
+                    tablePHT[idxEmpty].nTag = nCurrentPC;
+                    tablePHT[idxEmpty].nTarget = nTargetPC;
+                    tablePHT[idxEmpty].nPred = 2;
+                    for (i = 0; i < nTableIn; i++) {
+                        if (tablePHT[i].nLRU > 0) tablePHT[i].nLRU--;
                     }
-                    tablePHT[idxLRU0].nLRU = nLRUmax;
+                    tablePHT[idxEmpty].nLRU = nLRUmax;
                 } else
                     if (idxMISS != -1 && !strCurrentInstruction.ToUpper().Contains("NT")) {
                         nMiss++;
@@ -260,8 +260,8 @@ namespace Gag {
                         tablePHT[idxMISS].nTag = nCurrentPC;
                         tablePHT[idxMISS].nTarget = nTargetPC;
                         tablePHT[idxMISS].nPred = 2;
-                        for (inside = 0; inside < nTableIn; inside++) {
-                            if (tablePHT[inside].nLRU > 0) tablePHT[inside].nLRU--;
+                        for (i = 0; i < nTableIn; i++) {
+                            if (tablePHT[i].nLRU > 0) tablePHT[i].nLRU--;
                         }
                         tablePHT[idxMISS].nLRU = nLRUmax;
                     }
@@ -300,7 +300,7 @@ namespace Gag {
             hRezultFile = null;
             tablePHT = null;
             bStart = false;
-            PHT.heder = new String[] { "Intrarea", "Eticheta", "Tinta saltului", "Starea predictiei", "Contor LRU" };
+            PHT.header = new String[] { "Intrarea", "Eticheta", "Tinta saltului", "Starea predictiei", "Contor LRU" };
 
             nInstructions = 0;
             nTotalJumpMadeInstructions = 0;

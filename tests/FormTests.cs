@@ -174,7 +174,7 @@ namespace Gag.Tests
             this.Click("btnNextStep_Click");
             this.Click("btnNextStep_Click");
             DataGridView grid = this.Get<DataGridView>("PHT");
-            Assert.Equal(global::Gag.PHT.heder, new[] { 0, 1, 2, 3, 4 }.Select(i => grid.Columns[i].HeaderText));
+            Assert.Equal(global::Gag.PHT.header, new[] { 0, 1, 2, 3, 4 }.Select(i => grid.Columns[i].HeaderText));
             Assert.Equal(8, grid.RowCount);
             Assert.Equal(new[] { row }, grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
             Assert.Equal(row, grid.CurrentCell.RowIndex);
